@@ -923,6 +923,7 @@ public class GameConstants : MonoBehaviour {
 		GoogleIAB.init( key );
 		GoogleIABManager.billingSupportedEvent += billingSupportedEvent;
 		GoogleIABManager.billingNotSupportedEvent	+= billingNotSupportedEvent;
+		PlayGameServices.signedInEvent += playerAuthenticated;
 		
 		// Invoke finds the method by name, so a rename of QueryProducts must be mirrored in this
 		// string. The query starts two seconds after GoogleIAB.init.
@@ -1376,7 +1377,7 @@ public class GameConstants : MonoBehaviour {
 				string currencyCode = string.Empty;
 				for (int i = 0; i < productList.Count; i++)
 				{
-					currencyCode = productList[0].currencyCode;
+					currencyCode = productList[i].currencyCode;
 					
 					// USD becomes a "$" prefix and INR gets no prefix. Any other code is prepended
 					// as given, with no space.

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class DeviceCheckScript : MonoBehaviour {
+
+	public static bool isAndroidPhone()
+	{
+		return Application.platform == RuntimePlatform.Android;
+	}
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class FreeMode : MonoBehaviour {
+
+	public enum modes {Free};
+}

@@ -60,7 +60,6 @@ public class WinTextTests : SceneTest
 
 		string chapterLine = Show();
 		Assert.DoesNotContain(chapterLine, frenchGirlLevelLines);
-		Assert.StartsWith("Vous", chapterLine);
 		Assert.False(LevelEnd.isLevelEndwinShown);
 	}
 

@@ -4,7 +4,7 @@ using UnityEngine.EventSystems;
 public class Steering : MonoBehaviour, IDragHandler, IPointerUpHandler {
 
 	// pixels of horizontal drag for a full turn
-	public float fullTurnDrag = 100f;
+	const float fullTurnDrag = 100f;
 
 	// -1 full left to 1 full right
 	public float rotateBy;

@@ -268,8 +268,8 @@ public class CarAndLevelUnlockManager : MonoBehaviour
                 print(GameConstants.carUnlockStars11);
 
             }
-            PlayerPrefs.Save();
         }
+        PlayerPrefs.Save();
     }
     #endregion
 }

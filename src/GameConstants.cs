@@ -852,8 +852,8 @@ public class GameConstants : MonoBehaviour {
 
 	/// <summary>
 	/// This is a singleton: the first instance survives scene loads and later copies are destroyed.
-	/// Unity defers Destroy to the end of the frame, so the steps below still run on a copy before
-	/// it goes away.
+	/// Unity defers Destroy to the end of the frame, so a copy returns at once and skips the steps
+	/// below.
 	/// </summary>
 	void Awake()
 	{
@@ -865,6 +865,7 @@ public class GameConstants : MonoBehaviour {
 		else if (constants != this)
 		{
 			Destroy (gameObject);
+			return;
 		}
 		TextLocalization.Init();
 		
@@ -1147,10 +1148,11 @@ public class GameConstants : MonoBehaviour {
 	public int _gamePlayCount
 		{
 			get {
-				int storedCount = PlayerPrefs.GetInt ("gameplaycount");
-				gameplayCount += storedCount;
-				PlayerPrefs.SetInt ("gameplaycount", gameplayCount);
-				return gameplayCount;
+				int storedCount = PlayerPrefs.GetInt ("gameplaycount") + gameplayCount;
+				// This session's plays are in the stored count now, so the next read adds only newer ones.
+				gameplayCount = 0;
+				PlayerPrefs.SetInt ("gameplaycount", storedCount);
+				return storedCount;
 			}
 		}
 

@@ -88,7 +88,7 @@ public class MobileCarController : CarController
 			return;
 	
 	
-		if (throttleButton != null)
+		if (throttleButton.texture != null)
 		{
 			throttleButton.db = throttleButton.texture.gameObject.GetComponent<DrivingButtons>();
 		}
@@ -97,7 +97,7 @@ public class MobileCarController : CarController
 			Debug.LogError("No throttle detected by Mobile Car Controller.");
 		}
 		
-		if(brakeButton != null)
+		if(brakeButton.texture != null)
 		{
 			brakeButton.db = brakeButton.texture.gameObject.GetComponent<DrivingButtons>();
 		}
@@ -107,7 +107,7 @@ public class MobileCarController : CarController
 		}
 		
 		
-		if(handbrakeButton!=null)
+		if(handbrakeButton.texture!=null)
 		{
 			handbrakeButton.db = handbrakeButton.texture.gameObject.GetComponent<DrivingButtons>();
 		}
@@ -116,11 +116,11 @@ public class MobileCarController : CarController
 			Debug.LogError("No handbrake detected by Mobile Car Controller.");
 		}
 		
-		if(leftButton != null)
+		if(leftButton.texture != null)
 		{
 			leftButton.db = leftButton.texture.gameObject.GetComponent<DrivingButtons>();
 		}
-		if (rightButton != null)
+		if (rightButton.texture != null)
 		{
 			rightButton.db = rightButton.texture.gameObject.GetComponent<DrivingButtons>();
 		}

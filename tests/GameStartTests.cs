@@ -28,7 +28,7 @@ public class GameStartTests : SceneTest
 		Assert.Same(first, GameConstants.constants);
 		Assert.Null(GameObject.Find("Copy"));
 		Assert.NotNull(GameObject.Find("GameConstants"));
-		Assert.Equal(2, PlayerPrefs.GetInt("sessioncount"));
+		Assert.Equal(1, PlayerPrefs.GetInt("sessioncount"));
 		Assert.Equal(SystemInfo.systemMemorySize > 1025 ? 5 : 0, QualitySettings.GetQualityLevel());
 		Assert.Equal(10000, GameConstants.money);
 		Assert.Equal(0, GameConstants.totalStars);

@@ -92,7 +92,9 @@ public class SavedProgressTests : SceneTest
 
 		PlayerPrefs.SetInt("gameplaycount", 5);
 		GameConstants.gameplayCount = 2;
-		Assert.Equal(7, StartGame()._gamePlayCount);
+		GameConstants constants = StartGame();
+		Assert.Equal(7, constants._gamePlayCount);
+		Assert.Equal(7, constants._gamePlayCount);
 		Assert.Equal(7, PlayerPrefs.GetInt("gameplaycount"));
 	}
 }

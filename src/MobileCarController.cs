@@ -16,7 +16,7 @@ public class MobileCarController : CarController
 	private Steering steerScript;
 
 	private bool isDriving=false;
-	private bool isBraking2=false;
+	private bool isInBrakeZone=false;
 
 	
 	[Serializable]
@@ -145,13 +145,13 @@ public class MobileCarController : CarController
 		// forced drive below wins.
 		if (CarSelect.carSelect != null && CarSelect.carSelect.oldCar == gameObject) 
 		{
-			isBraking2=false;
+			isInBrakeZone=false;
 			isDriving=true;
 		}
 
 		// The brake zone is checked before the drive zone, so the car brakes when both flags are
 		// set.
-		if (isBraking2) 
+		if (isInBrakeZone) 
 		{
 
 			GetComponent<Drivetrain>().autoReverse=false;
@@ -231,7 +231,7 @@ public class MobileCarController : CarController
 		// Both flags are cleared on every call, so with overlapping zones the collider reported
 		// last decides the state.
 		isDriving = false;
-		isBraking2 = false;
+		isInBrakeZone = false;
 		if (other.gameObject.tag == "Run")
 		{
 			isDriving = true;
@@ -239,7 +239,7 @@ public class MobileCarController : CarController
 
 		if (other.gameObject.tag == "Brake")
 		{
-			isBraking2 = true;
+			isInBrakeZone = true;
 		}
 	}
 
@@ -252,7 +252,7 @@ public class MobileCarController : CarController
 
 		if (other.gameObject.tag == "Brake")
 		{
-			isBraking2 = false;
+			isInBrakeZone = false;
 		}
 	}
 }
